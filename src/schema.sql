@@ -1,0 +1,305 @@
+-- schema.sql  --  SQLite schema of the Back end (SQL Server replaced by SQLite); run on a database file that has no tables
+-- Companion of procs.md (section 6 gives the evidence per column).
+--
+-- Conventions (proposal, adjust to the stand-in data layer):
+--   * identifiers keep the GeneXus/SQL Server spelling (case as in the T-SQL); SQLite also accepts
+--     [bracketed] and `backticked` identifiers, so the original statements need only the
+--     T-SQL-only parts rewritten (WITH (NOLOCK)/(UPDLOCK), SELECT TOP n, convert(int, 0)).
+--   * GeneXus Date      -> TEXT 'YYYY-MM-DD'           (SQL Server datetime, SqlDbType.DateTime 8,0)
+--     GeneXus DateTime  -> TEXT 'YYYY-MM-DD HH:MM:SS'  (SqlDbType.DateTime 8,5)
+--   * decimal(18,0) / decimal(12,0) / smallint / int / bit -> INTEGER ; decimal(p,s) amounts -> NUMERIC
+--   * NOT NULL is used where the generated code reads the column without a null flag (no nXXX);
+--     such non-key columns get a DEFAULT so that partial inserts made by the stand-in do not fail.
+--   * Columns/tables marked GUESS are not backed by any SQL text in src (inferred from names/usage).
+--   * Foreign keys are documented as comments only (GeneXus checks referential integrity in code).
+--   * The FacturaElectronica and Resumen transaction analyses will add the remaining columns of
+--     FEFactura / Resumen* (and the FE* child tables such as FEDetalle, FEReferencia, ...).
+
+PRAGMA foreign_keys = OFF;
+
+------------------------------------------------------------------------------------------------
+-- Company master
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Empresa (
+    EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)
+    EmpresaRUC                   INTEGER NOT NULL DEFAULT 0,    -- C# long; decimal(12,0) by analogy (no SQL text)
+    EmpresaComienzoFacturacion   TEXT    NOT NULL DEFAULT '',   -- date (getGXDate); empty = never set
+    EmpresaEnviarResumenParcial  INTEGER NOT NULL DEFAULT 0,    -- smallint (0 = require all invoices processed + cash close)
+    EmpresaEmiteFacturas         INTEGER NOT NULL DEFAULT 0,    -- bit  (crearresumenxmldgi P000C2)
+    EmpresaEmiteFacturasExpo     INTEGER NOT NULL DEFAULT 0,    -- bit
+    EmpresaEmiteRemitos          INTEGER NOT NULL DEFAULT 0,    -- bit
+    EmpresaEmiteResguardo        INTEGER NOT NULL DEFAULT 0,    -- bit
+    EmpresaEmiteTickets          INTEGER NOT NULL DEFAULT 0,    -- bit
+    EmpresaEmiteRemitosExpo      INTEGER NOT NULL DEFAULT 0,    -- bit
+    EmpresaEmiteEBoleta          INTEGER NOT NULL DEFAULT 0,    -- bit
+    EmpresaEmiteCuentaAjena      INTEGER NULL,                  -- bit, nullable (n506)
+    PRIMARY KEY (EmpresaId)
+);
+
+-- per-company parameters (prcgetempresaparm, e.g. code 'CAESPORSUCURSAL')
+CREATE TABLE IF NOT EXISTS EmpresaParametros (
+    EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)  FK Empresa
+    EmpresaParametroCode         TEXT    NOT NULL,              -- varchar(40)
+    EmpresaParametroValor        TEXT    NOT NULL DEFAULT '',   -- varchar(?) (getVarchar, length unknown)
+    PRIMARY KEY (EmpresaId, EmpresaParametroCode)
+);
+
+-- GUESS: global parameters read by the missing prcgetparm(code, out value).
+-- Codes used in src: FIX_CAES, FACTURA_ERROR_SI_SOBRE_RECHAZA, PROCESAR_MISTRAL, CREARRESUMENDELDIA,
+-- GRABARESTADOADISCO, PROCESAR_FILE_PATH, RESET_CERTIFICADO ('S'/'N'), REP_VERSION.
+CREATE TABLE IF NOT EXISTS Parametros (
+    ParametroCode                TEXT    NOT NULL,              -- GUESS varchar(40) by analogy with EmpresaParametroCode
+    ParametroValor               TEXT    NOT NULL DEFAULT '',   -- GUESS (callers' variables are named &ParametroValor)
+    PRIMARY KEY (ParametroCode)
+);
+
+-- company and DGI certificates (getcertificadoempresa, calldgiwebserviceconsulta, missing getcertificadodgi)
+CREATE TABLE IF NOT EXISTS CertificadosElectronicos (
+    EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)  FK Empresa
+    CertificadoThumbPrint        TEXT    NOT NULL,              -- varchar(200)
+    CertificadoSubject           TEXT    NOT NULL DEFAULT '',   -- varchar(?) used as WCF DNS identity
+    CertificadoFechaInicio       TEXT    NOT NULL DEFAULT '',   -- datetime (DateTime 8,5 / getGXDateTime)
+    CertificadoFechaFin          TEXT    NOT NULL DEFAULT '',   -- datetime
+    CertificadoActivo            INTEGER NOT NULL DEFAULT 0,    -- smallint (1 = active)
+    CertificadoEmpresa           INTEGER NULL,                  -- smallint, nullable (n488): 1 = company cert, else DGI cert (GUESS for the else)
+    PRIMARY KEY (EmpresaId, CertificadoThumbPrint)              -- inferred from P003V2 key lookup + ORDER BY
+);
+CREATE INDEX IF NOT EXISTS ICertificadosElectronicos_Fecha ON CertificadosElectronicos (EmpresaId, CertificadoFechaInicio);
+
+------------------------------------------------------------------------------------------------
+-- CAE ranges (authorisations to issue CFE) and numbers used from them
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS CAES (
+    EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)  FK Empresa
+    CAERucE                      INTEGER NOT NULL,              -- decimal(12,0)
+    CAETCFE                      INTEGER NOT NULL,              -- smallint(3)  CFE type (101, 111, 181, ...)
+    CAESerie                     TEXT    NOT NULL,              -- varchar(2)
+    CAEDNro                      INTEGER NOT NULL,              -- int(7)  first number of the range
+    CAEHNro                      INTEGER NOT NULL DEFAULT 0,    -- int(7)  last number of the range (no SQL text; C# int)
+    CAESincronizado              INTEGER NULL,                  -- bit, nullable (n414)
+    CAEAnulado                   INTEGER NOT NULL DEFAULT 0,    -- only in MySQL text of prcanularcae ("= 0"); type/nullability unknown
+    CAESucursalDgiCod            INTEGER NULL,                  -- smallint(4), nullable (n515); only in prcanularcae (MySQL)
+    PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro)  -- from UPDATE P007G5 / P00175
+);
+CREATE INDEX IF NOT EXISTS ICAES_Tipo ON CAES (EmpresaId, CAETCFE, CAESerie, CAEDNro);   -- ORDER BY of P007G4
+
+CREATE TABLE IF NOT EXISTS CAESCAESUtilizados (
+    EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)  FK CAES
+    CAERucE                      INTEGER NOT NULL,              -- decimal(12,0)  FK CAES
+    CAETCFE                      INTEGER NOT NULL,              -- smallint(3)    FK CAES
+    CAESerie                     TEXT    NOT NULL,              -- varchar(2)     FK CAES
+    CAEDNro                      INTEGER NOT NULL,              -- int(7)         FK CAES
+    CAEUtilizadoFecha            TEXT    NOT NULL,              -- date (DateTime 8,0)
+    CAEUtilizadoNro              INTEGER NOT NULL,              -- int(7)
+    CAEUtilizadoEstado           TEXT    NOT NULL DEFAULT '',   -- varchar(1): 'U' used, 'A' annulled
+    CAEUtilizadoSincronizado     INTEGER NULL,                  -- bit, nullable (n413)
+    CAESucursalDgiCod            INTEGER NULL,                  -- smallint; ONLY selected by prcanularcae's MySQL SQL from this table
+                                                                --   (GeneXus would normally join CAES); kept nullable so both readings work
+    PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro, CAEUtilizadoFecha, CAEUtilizadoNro)  -- from UPDATE P007G3
+);
+CREATE INDEX IF NOT EXISTS ICAESCAESUtilizados_Nro   ON CAESCAESUtilizados (EmpresaId, CAETCFE, CAESerie, CAEUtilizadoNro, CAEUtilizadoFecha); -- ORDER BY P007G2
+CREATE INDEX IF NOT EXISTS ICAESCAESUtilizados_Fecha ON CAESCAESUtilizados (EmpresaId, CAEUtilizadoFecha);  -- procesofixcaesanteriores P006A3, crearresumenxmldgi P000C3/C4
+
+------------------------------------------------------------------------------------------------
+-- Daily report ("resumen diario") queue and history
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS ResumenPendiente (
+    EmpresaId                       INTEGER NOT NULL,           -- decimal(18,0)  FK Empresa
+    ResumenPendienteFecha           TEXT    NOT NULL,           -- date
+    ResumenPendienteGenerar         INTEGER NOT NULL DEFAULT 0, -- smallint(4): 1 = (re)generate
+    ResumenPendienteSecuencia       INTEGER NOT NULL DEFAULT 0, -- smallint(4) last sequence sent (insert uses convert(int,0))
+    ResumenPendienteErrorAlGenerar  TEXT    NULL,               -- varchar(>=1900?) nullable (n355); insert writes ''
+    PRIMARY KEY (EmpresaId, ResumenPendienteFecha)
+);
+
+CREATE TABLE IF NOT EXISTS ResumenPendienteHistorico (
+    EmpresaId                       INTEGER NOT NULL,           -- decimal(18,0)  FK ResumenPendiente
+    ResumenPendienteFecha           TEXT    NOT NULL,           -- date           FK ResumenPendiente
+    ResumenHisoricoSecuencia        INTEGER NOT NULL,           -- smallint(4)  (sic: "Hisorico")
+    ResumenHistoricoXML             TEXT    NOT NULL DEFAULT '',-- long text (signed report XML)
+    ResumenHistoricoEstado          TEXT    NULL,               -- char(2), nullable (n217): 'BR','PE','FC', ... NULL = not sent yet
+    ResumenHistoricoEnviadoDgi      INTEGER NOT NULL DEFAULT 0, -- smallint
+    ResumenHistoricoWSRespuesta     TEXT    NOT NULL DEFAULT '',-- long text (getLongVarchar, no null flag)
+    PRIMARY KEY (EmpresaId, ResumenPendienteFecha, ResumenHisoricoSecuencia)
+);
+CREATE INDEX IF NOT EXISTS IResumenPendienteHistorico_Estado ON ResumenPendienteHistorico (EmpresaId, ResumenPendienteFecha, ResumenHistoricoEstado); -- ORDER BY P002S2
+
+-- Only ever DELETEd (marcarresumencomopendiente P002S3); non-key columns are GUESSES.
+CREATE TABLE IF NOT EXISTS ResumenPendienteHistoricoMotiv (
+    EmpresaId                       INTEGER NOT NULL,           -- decimal(18,0)
+    ResumenPendienteFecha           TEXT    NOT NULL,           -- date
+    ResumenHisoricoSecuencia        INTEGER NOT NULL,           -- smallint(4)
+    ResumenHistoricoMotivoId        INTEGER NOT NULL DEFAULT 0, -- GUESS line key
+    ResumenHistoricoMotivoCod       TEXT    NULL,               -- GUESS
+    ResumenHistoricoMotivoGlosa     TEXT    NULL,               -- GUESS
+    PRIMARY KEY (EmpresaId, ResumenPendienteFecha, ResumenHisoricoSecuencia, ResumenHistoricoMotivoId)
+);
+
+------------------------------------------------------------------------------------------------
+-- Resumen (DGI daily report) transaction tables: keys from marcarresumencomopendiente SQL and
+-- resumen_bc_bc insert parameter lists; the Resumen analysis owns the final column list.
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Resumen (
+    EmpresaId                INTEGER NOT NULL,                  -- decimal(18,0)
+    RepRUCEmisor             INTEGER NOT NULL,                  -- decimal(12,0)
+    RepFechaResumen          TEXT    NOT NULL,                  -- date
+    RepSecEnvio              INTEGER NOT NULL,                  -- smallint(2)
+    RepIdEmisor              INTEGER NOT NULL DEFAULT 0,        -- long (BC only)
+    RepFechaFirma            TEXT    NOT NULL DEFAULT '',       -- datetime (BC only)
+    RepCantidadComprobantes  INTEGER NOT NULL DEFAULT 0,        -- long (BC only)
+    PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio)
+);
+
+CREATE TABLE IF NOT EXISTS ResumenTipoComp (
+    EmpresaId                INTEGER NOT NULL,
+    RepRUCEmisor             INTEGER NOT NULL,
+    RepFechaResumen          TEXT    NOT NULL,
+    RepSecEnvio              INTEGER NOT NULL,
+    RepTpoCmp                INTEGER NOT NULL,                  -- short (CFE type)
+    RepCantDocsUtil          INTEGER NOT NULL DEFAULT 0,
+    RepCantDocsMay_topeUI    INTEGER NOT NULL DEFAULT 0,
+    RepCantDocsAnulados      INTEGER NOT NULL DEFAULT 0,
+    RepCantDocsEmi           INTEGER NOT NULL DEFAULT 0,
+    PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp)
+);
+
+CREATE TABLE IF NOT EXISTS ResumenTipoCompMontos (
+    EmpresaId                INTEGER NOT NULL,
+    RepRUCEmisor             INTEGER NOT NULL,
+    RepFechaResumen          TEXT    NOT NULL,
+    RepSecEnvio              INTEGER NOT NULL,
+    RepTpoCmp                INTEGER NOT NULL,
+    RepFecha                 TEXT    NOT NULL,                  -- date (issue date of the grouped CFE)
+    RepCodSuc                INTEGER NOT NULL,                  -- short (DGI branch code)
+    RepIndPagCta3ros         INTEGER NOT NULL,                  -- short
+    RepTotMntNoGrv           NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntExpyAsim        NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntImpPerc         NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntIVAenSusp       NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntIVATasaMin      NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntIVATasaBas      NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntIVAOtra         NUMERIC NOT NULL DEFAULT 0,
+    RepMntIVATasaMin         NUMERIC NOT NULL DEFAULT 0,
+    RepMntIVATasaBas         NUMERIC NOT NULL DEFAULT 0,
+    RepMntIVAOtra            NUMERIC NOT NULL DEFAULT 0,
+    RepIVATasaMin            NUMERIC NOT NULL DEFAULT 0,
+    RepIVATasaBas            NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntTotal           NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntRetenido        NUMERIC NOT NULL DEFAULT 0,
+    RepTotMntCredFisc        NUMERIC NOT NULL DEFAULT 0,
+    PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RepFecha, RepCodSuc, RepIndPagCta3ros)
+);
+
+CREATE TABLE IF NOT EXISTS ResumenTipoCompRangoUtil (
+    EmpresaId                INTEGER NOT NULL,
+    RepRUCEmisor             INTEGER NOT NULL,
+    RepFechaResumen          TEXT    NOT NULL,
+    RepSecEnvio              INTEGER NOT NULL,
+    RepTpoCmp                INTEGER NOT NULL,
+    RDUSerie                 TEXT    NOT NULL,                  -- serie (2)
+    RDUNroDesde              INTEGER NOT NULL,
+    RDUNroHasta              INTEGER NOT NULL DEFAULT 0,
+    PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RDUSerie, RDUNroDesde)
+);
+
+CREATE TABLE IF NOT EXISTS ResumenTipoCompRangoAnul (
+    EmpresaId                INTEGER NOT NULL,
+    RepRUCEmisor             INTEGER NOT NULL,
+    RepFechaResumen          TEXT    NOT NULL,
+    RepSecEnvio              INTEGER NOT NULL,
+    RepTpoCmp                INTEGER NOT NULL,
+    RDASerie                 TEXT    NOT NULL,
+    RDANroDesde              INTEGER NOT NULL,
+    RDANroHasta              INTEGER NOT NULL DEFAULT 0,
+    PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RDASerie, RDANroDesde)
+);
+
+------------------------------------------------------------------------------------------------
+-- VAT rates (prcgetivatasaminima; missing prcgetivatasabasica)  -- table name GUESS
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Iva (
+    IvaFecha                 TEXT    NOT NULL,                  -- date (A226) rate valid from
+    IvaTasaBasica            NUMERIC NOT NULL DEFAULT 0,        -- GUESS (attribute 227?), used by prcgetivatasabasica
+    IvaTasaMinima            NUMERIC NOT NULL DEFAULT 0,        -- decimal (A228)
+    PRIMARY KEY (IvaFecha)
+);
+
+------------------------------------------------------------------------------------------------
+-- Branches (crearresumenxmldgi P000C9/P000C10)  -- table name GUESS ("Sucursal" or "EmpresaSucursal")
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS Sucursal (
+    EmpresaId                INTEGER NOT NULL,                  -- FK Empresa
+    SucursalId               INTEGER NOT NULL,                  -- short (A51)
+    SucursalCodDgiSuc        INTEGER NOT NULL DEFAULT 0,        -- short (A320) DGI branch code
+    SucursalFechaInicio      TEXT    NULL,                      -- date, nullable (n475)
+    SucursalFechaFin         TEXT    NULL,                      -- date, nullable (n476)
+    PRIMARY KEY (EmpresaId, SucursalId)
+);
+
+------------------------------------------------------------------------------------------------
+-- FEFactura (electronic invoice header, one flat table in the SQL Server model).
+-- Only the columns used by the procedures in this analysis; the FacturaElectronica analysis adds the
+-- rest (the BC insert BC000135 lists ~150 columns: FEIDDoc*, FEEMI*, FEREC*, FETOT*, FECAE*, FECF*,
+-- FECA*, FEPDF*, FEXMLFirmado*, ...). All non-key columns are nullable in GeneXus (n-flags).
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS FEFactura (
+    EmpresaId                    INTEGER NOT NULL,   -- decimal(18,0)
+    FEFechaAlta                  TEXT    NOT NULL,   -- date
+    FECabId                      INTEGER NOT NULL,   -- long (allocated by missing prcdamenextfecabid)
+    FEIDDocTipoCFE               INTEGER NULL,       -- smallint
+    FEIDDocSerie                 TEXT    NULL,       -- varchar(2) per CAESerie (prcmodificarestadocfe reads 5)
+    FEIDDocNro                   INTEGER NULL,       -- int(7)
+    FEIDDocFchEmis               TEXT    NULL,       -- date
+    FEIDDOCIndPagCta3ros         INTEGER NULL,       -- smallint
+    FEEMICdgDGISucur             INTEGER NULL,       -- smallint (DGI branch code of issuer)
+    FETOTTpoMoneda               TEXT    NULL,       -- char(3) currency
+    FETOTTpoCambio               NUMERIC NULL,       -- exchange rate
+    FETOTMntNoGrv                NUMERIC NULL,
+    FETOTMntExpoyAsim            NUMERIC NULL,
+    FETOTMntImpuestoPerc         NUMERIC NULL,
+    FETOTMntIVaenSusp            NUMERIC NULL,
+    FETOTMntNetoIvaTasaMin       NUMERIC NULL,
+    FETOTMntNetoIVATasaBasica    NUMERIC NULL,
+    FETOTMntNetoIVAOtra          NUMERIC NULL,
+    FETOTMntIVATasaMin           NUMERIC NULL,
+    FETOTMntIVATasaBasica        NUMERIC NULL,
+    FETOTMntIVAOtra              NUMERIC NULL,
+    FETOTMntTotal                NUMERIC NULL,
+    FETOTMntTotRetenido          NUMERIC NULL,
+    FETOTMntTotCredFisc          NUMERIC NULL,
+    FECabEstadoFactura           TEXT    NULL,       -- char(2): PF FS PS CT AE CE BE BS ER SL CA
+    FECabAptaResumen             INTEGER NULL,       -- smallint(1)
+    FECabFechaResumen            TEXT    NULL,       -- date (day of the daily report)
+    FECabSuperaTope              INTEGER NULL,       -- smallint
+    FECAENA                      INTEGER NULL,       -- long  (CAE number)
+    FECAEDnro                    INTEGER NULL,       -- int
+    FECAEHnro                    INTEGER NULL,       -- int
+    FECAEFVD                     TEXT    NULL,       -- date (CAE expiry)
+    FEError                      TEXT    NULL,       -- varchar
+    FENroOrdId                   INTEGER NULL,       -- smallint
+    FENroOrdIdEE                 INTEGER NULL,       -- smallint
+    FECorreoReceptor             TEXT    NULL,       -- char(200)
+    FEHash                       TEXT    NULL,       -- char(400)
+    FEQRLink                     TEXT    NULL,       -- char(2000)
+    FEEstadoEntreEmpresas        TEXT    NULL,       -- char(2): NA FS PS PE AE AS BE BS
+    FEFacturaEsExterna           INTEGER NULL,       -- smallint
+    FEQRImage                    BLOB    NULL,       -- blob (file name/type in FEQRImageName/FEQRImageType)
+    FEQRImageName                TEXT    NULL,
+    FEQRImageType                TEXT    NULL,       -- char(10)
+    FEFacturaIdUnico             TEXT    NULL,       -- char(50) (also used as the .XML file name)
+    FEFacturaSincronizada        INTEGER NULL,       -- smallint(1)
+    SobreId                      INTEGER NULL,       -- long
+    SobreEEId                    INTEGER NULL,       -- long
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId)
+);
+CREATE INDEX IF NOT EXISTS IFEFactura_FechaResumen ON FEFactura (EmpresaId, FECabFechaResumen);
+CREATE INDEX IF NOT EXISTS IFEFactura_Doc          ON FEFactura (EmpresaId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro);
+CREATE INDEX IF NOT EXISTS IFEFactura_Estado       ON FEFactura (EmpresaId, FECabEstadoFactura);
+
+------------------------------------------------------------------------------------------------
+-- NOT created (referenced only by prcmodificarestadocfe__default, whose Oracle/PostgreSQL-style
+-- SELECT is malformed and contradicts the flat FEFactura model above; rewrite that cursor against
+-- FEFactura instead): FEQRImage, FEFacturaError, FECabecera, FEIDDoc, FEIDDocTipoCFE, FECAE, FECAENA,
+-- FECAENASuc, FECAENADetalle, FEResumen, FECabResumen; columns FEFactura.FEFacturaResumenId and
+-- FEFactura.FEEstado likewise appear nowhere else.
+------------------------------------------------------------------------------------------------
