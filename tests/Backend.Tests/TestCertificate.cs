@@ -1,0 +1,46 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+
+namespace Backend.Tests
+{
+	// A self-signed certificate with its private key, made by openssl and added to the machine store (My) by Mono's certmgr; removed on Dispose.
+	public sealed class TestCertificate : IDisposable
+	{
+		public readonly string Thumbprint;
+		public readonly string Subject;
+
+		public TestCertificate( string commonName, int days = 30 )
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "backend-cert-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			string pfx = Path.Combine(dir, "cert.pfx");
+			Run("openssl", "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days " + days + " -subj \"/CN=" + commonName + "\"", dir);
+			Run("openssl", "pkcs12 -export -legacy -out cert.pfx -inkey key.pem -in cert.pem -passout pass:test", dir);
+			Run("certmgr", "-add -c -m -p test My cert.pfx", dir);
+			X509Certificate2 cert = new X509Certificate2(pfx, "test");
+			Thumbprint = cert.Thumbprint;
+			Subject = commonName;
+			Directory.Delete(dir, true);
+		}
+
+		static void Run( string program, string arguments, string dir )
+		{
+			ProcessStartInfo start = new ProcessStartInfo(program, arguments) { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+			using ( Process p = Process.Start(start) )
+			{
+				p.StandardOutput.ReadToEnd();
+				p.StandardError.ReadToEnd();
+				p.WaitForExit();
+				if ( p.ExitCode != 0 )
+					throw new InvalidOperationException(program + " " + arguments + " failed");
+			}
+		}
+
+		public void Dispose( )
+		{
+			Run("certmgr", "-del -c -m My " + Thumbprint, Path.GetTempPath());
+		}
+	}
+}
