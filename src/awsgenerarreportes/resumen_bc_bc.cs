@@ -751,10 +751,10 @@ namespace GeneXus.Programs
       private GeneXus.Application.msglist BackMsgLst ;
       private GeneXus.Application.msglist LclMsgLst ;
       private long[] BC000244_A1EmpresaId ;
-      private short nGXsfl_17_idx=1 ;
-      private short nGXsfl_14_idx=1 ;
-      private short nGXsfl_16_idx=1 ;
-      private short nGXsfl_110_idx=1 ;
+      private int nGXsfl_17_idx=1 ;
+      private int nGXsfl_14_idx=1 ;
+      private int nGXsfl_16_idx=1 ;
+      private int nGXsfl_110_idx=1 ;
    }
 
 }
