@@ -26,7 +26,7 @@ namespace GeneXus.Application
 	public class GxContext : IGxContext
 	{
 		static readonly Dictionary<string, string> messages = new Dictionary<string, string> {
-			{"GXM_del", "Delete"},
+			{"GXM_del", "Invalid deletion, exists related information in {0}"},
 			{"GXM_getbeforeupd", "Must get record before updating or deleting"},
 			{"GXM_keynfound", "Data with the specified key could not be found"},
 			{"GXM_lock", "{0} is in use by another user"},
