@@ -3,6 +3,7 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
+using GeneXus.Procedure;
 using System.Threading;
 /// <summary>
 /// marcarresumencomopendiente
