@@ -4,6 +4,8 @@ using GeneXus.Utils;
 using GeneXus.Data;
 
 using GeneXus.Data.NTier;
+using GeneXus.Data.NTier.ADO;
+using GeneXus.Data.ADO;
 using GeneXus.Procedure;
 namespace GeneXus.Programs {
 	public class prcmodificarestadocfe : GXProcedure
@@ -213,7 +215,7 @@ namespace GeneXus.Programs {
             new prcgetparm(context ).execute(  "PROCESAR_FILE_PATH", out  GXt_char1) ;
             AV16FILEPATH = GXt_char1;
             AV18outFileName = StringUtil.StringReplace( StringUtil.Upper( AV13xmlFileName), ".XML", ".OUT");
-            AV17outFullFileName = AV16FILEPATH + "\\out\\" + AV18outFileName;
+            AV17outFullFileName = AV16FILEPATH + "/out/" + AV18outFileName;
             new prcdebug(context ).execute(  "out : " + AV17outFullFileName) ;
             new prcgrabararchivo(context ).execute(  AV17outFullFileName,  AV15outxml, out  AV19ErrDes, out  AV20error) ;
          }
@@ -475,6 +477,7 @@ namespace GeneXus.Programs {
        };
    }
 
+ private static CursorDef[] def;
  private void cursorDefinitions()
       {
          Object[] prmP001C2;
@@ -485,19 +488,16 @@ namespace GeneXus.Programs {
          };
          Object[] prmP001C3;
          prmP001C3 = new Object[] {
-         new ParDef("n324FEFacturaSincronizada",GXType.Boolean,4,0) ,
-         new ParDef("FEFacturaSincronizada",GXType.Int16,1,0) ,
-         new ParDef("n103FECabEstadoFactura",GXType.Boolean,4,0) ,
-         new ParDef("FECabEstadoFactura",GXType.NChar,2,0) ,
-         new ParDef("n224FECabAptaResumen",GXType.Boolean,4,0) ,
-         new ParDef("FECabAptaResumen",GXType.Int16,1,0) ,
+         new ParDef("FEFacturaSincronizada",GXType.Int16,1,0){Nullable=true} ,
+         new ParDef("FECabEstadoFactura",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("FECabAptaResumen",GXType.Int16,1,0){Nullable=true} ,
          new ParDef("EmpresaId",GXType.Int64,10,0) ,
          new ParDef("FEFechaAlta",GXType.Date,8,0) ,
          new ParDef("FECabId",GXType.Int64,10,0)
          };
          def = new CursorDef[] {
-             new CursorDef("P001C2", "SELECT T1.FECabId, T1.FEFechaAlta, T1.EmpresaId, T1.FEQRImageType, T2.FEQRImageName, T1.FEFacturaSincronizada, T1.FECabEstadoFactura, T4.FECabFechaResumen, T6.FEIDDocNro, T6.FEIDDocSerie, T7.FEIDDocTipoCFE, T8.FECabAptaResumen, T9.FEEMICdgDGISucur, T1.FEFacturaIdUnico, T1.FEEstadoEntreEmpresas, T6.FECorreoReceptor, T13.FECAEDnro, T13.FECAEHnro, T13.FECAENA, T13.FECAEFVD, T13.FEHash, T13.FEQRLink, T8.FECabSuperaTope, T1.SobreId, T1.FENroOrdId, T1.SobreEEId, T1.FENroOrdIdEE, T5.FEError, T2.FEQRImage FROM (((((((((((((FEFactura T1 LEFT JOIN FEQRImage T2 ON T2.EmpresaId = T1.EmpresaId AND T2.FEFechaAlta = T1.FEFechaAlta AND T2.FECabId = T1.FECabId) LEFT JOIN FEFacturaError T5 ON T5.EmpresaId = T1.EmpresaId AND T5.FEFechaAlta = T1.FEFechaAlta AND T5.FECabId = T1.FECabId) INNER JOIN FECabecera T8 ON T8.EmpresaId = T1.EmpresaId AND T8.FEFechaAlta = T1.FEFechaAlta AND T8.FECabId = T1.FECabId) LEFT JOIN FEIDDoc T6 ON T6.EmpresaId = T8.EmpresaId AND T6.FEFechaAlta = T8.FEFechaAlta AND T6.FECabId = T8.FECabId) LEFT JOIN FEIDDocTipoCFE T7 ON T7.FEIDDocTipoCFE = T6.FEIDDocTipoCFE) LEFT JOIN FECAE T13 ON T13.EmpresaId = T1.EmpresaId AND T13.FETipoCFE = T6.FEIDDocTipoCFE AND T13.FESerie = T6.FEIDDocSerie AND T13.FEIDDocNro = T6.FEIDDocNro) LEFT JOIN FECAENA T10 ON T10.EmpresaId = T1.EmpresaId AND T10.FECAENATipoCFE = T6.FEIDDocTipoCFE) LEFT JOIN FECAENASuc T11 ON T11.EmpresaId = T1.EmpresaId AND T11.FECAENASucursId = T10.FECAENASucursId AND T11.FECAEDNroDGI = T8.FEEMICdgDGISucur) LEFT JOIN FECAENADetalle T12 ON T12.EmpresaId = T1.EmpresaId AND T12.FECAENANro = T11.FECAENANro AND T12.FECAEDDNRO = T13.FECAEDDNRO) INNER JOIN FEResumen T3 ON T3.EmpresaId = T1.EmpresaId AND T3.FEFacturaResumenId = T1.FEFacturaResumenId) INNER JOIN FECabResumen T4 ON T4.EmpresaId = T3.EmpresaId AND T4.FECabFechaResumen = T3.FECabFechaResumen) LEFT JOIN FEIDDocTipoCFE T9 ON T9.FEIDDocTipoCFE = T12.FEIDDocTipoCFE WHERE (T1.EmpresaId = :AV9EmpresaId and T1.FEFechaAlta = :AV10FEFechaAlta and T1.FECabId = :AV8FECabId) AND (T1.FEEstado = Not 0) ORDER BY T1.EmpresaId, T1.FEFechaAlta, T1.FECabId  FOR UPDATE OF T1 NOWAIT",true, GxErrorMask.GX_NOMASK, false, this,prmP001C2,0,true )
-            ,new CursorDef("P001C3", "UPDATE FEFactura SET FEFacturaSincronizada=:FEFacturaSincronizada, FECabEstadoFactura=:FECabEstadoFactura, FECabAptaResumen=:FECabAptaResumen  WHERE EmpresaId = :EmpresaId AND FEFechaAlta = :FEFechaAlta AND FECabId = :FECabId", GxErrorMask.GX_NOMASK,prmP001C3)
+             new CursorDef("P001C2", "SELECT FECabId, FEFechaAlta, EmpresaId, FEQRImageType, FEQRImageName, FEFacturaSincronizada, FECabEstadoFactura, FECabFechaResumen, FEIDDocNro, FEIDDocSerie, FEIDDocTipoCFE, FECabAptaResumen, FEEMICdgDGISucur, FEFacturaIdUnico, FEEstadoEntreEmpresas, FECorreoReceptor, FECAEDnro, FECAEHnro, FECAENA, FECAEFVD, FEHash, FEQRLink, FECabSuperaTope, SobreId, FENroOrdId, SobreEEId, FENroOrdIdEE, FEError, FEQRImage FROM FEFactura WHERE EmpresaId = ? and FEFechaAlta = ? and FECabId = ? ORDER BY EmpresaId, FEFechaAlta, FECabId",true, GxErrorMask.GX_NOMASK, false, this,prmP001C2,0,true )
+            ,new CursorDef("P001C3", "UPDATE FEFactura SET FEFacturaSincronizada=?, FECabEstadoFactura=?, FECabAptaResumen=?  WHERE EmpresaId = ? AND FEFechaAlta = ? AND FECabId = ?", GxErrorMask.GX_NOMASK,prmP001C3)
           };
       }
 
