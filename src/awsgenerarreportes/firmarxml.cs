@@ -128,7 +128,7 @@ namespace GeneXus.Programs
          AV30CertificadoThumbPrint = GXt_char1;
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV30CertificadoThumbPrint)) )
          {
-            AV26FEError = "Error: El certificado no esta activo o no existe  al firmar " + AV22tagAFirmar + " en XML : " + AV14Xml;
+            AV26FEError = "Error: El certificado no esta activo o no existe  al firmar " + AV22tagAFirmar + " en XML : " + AV25InputXml;
             AV10error = true;
          }
          else

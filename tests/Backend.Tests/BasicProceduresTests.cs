@@ -55,6 +55,15 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void MinimumVatRateInForceAtTheDate( )
+		{
+			Exec("INSERT INTO Iva (IvaFecha, IvaTasaMinima) VALUES ('2020-01-01', 9), ('2025-01-01', 10.5)");
+			Assert.Equal(9m, new prcgetivatasaminima().executeUdp(new DateTime(2024, 12, 31)));
+			Assert.Equal(10.5m, new prcgetivatasaminima().executeUdp(new DateTime(2025, 1, 1)));
+			Assert.Equal(0m, new prcgetivatasaminima().executeUdp(new DateTime(2019, 1, 1)));
+		}
+
+		[Fact]
 		public void PendingDaysFromBillingStartUpToYesterday( )
 		{
 			Exec("INSERT INTO Empresa (EmpresaId, EmpresaComienzoFacturacion) VALUES (1, '" + DateTime.Today.AddDays(-3).ToString("yyyy-MM-dd") + "')");
