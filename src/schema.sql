@@ -215,17 +215,18 @@ CREATE TABLE IF NOT EXISTS ResumenTipoCompRangoAnul (
 );
 
 ------------------------------------------------------------------------------------------------
--- VAT rates (prcgetivatasaminima; missing prcgetivatasabasica)  -- table name GUESS
+-- VAT rates (prcgetivatasaminima, prcgetivatasabasica: the row of the latest IvaFecha up to a date)  -- table name GUESS
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS Iva (
     IvaFecha                 TEXT    NOT NULL,                  -- date (A226) rate valid from
-    IvaTasaBasica            NUMERIC NOT NULL DEFAULT 0,        -- GUESS (attribute 227?), used by prcgetivatasabasica
+    IvaTasaBasica            NUMERIC NOT NULL DEFAULT 0,        -- decimal (A227, name GUESS) prcgetivatasabasica
     IvaTasaMinima            NUMERIC NOT NULL DEFAULT 0,        -- decimal (A228)
     PRIMARY KEY (IvaFecha)
 );
 
 ------------------------------------------------------------------------------------------------
--- Branches (crearresumenxmldgi P000C9/P000C10)  -- table name GUESS ("Sucursal" or "EmpresaSucursal")
+-- Branches (crearresumenxmldgi P000C9/P000C10: active at a date from SucursalFechaInicio to SucursalFechaFin, NULL = open)
+-- table name GUESS ("Sucursal" or "EmpresaSucursal")
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS Sucursal (
     EmpresaId                INTEGER NOT NULL,                  -- FK Empresa

@@ -27,7 +27,7 @@ namespace GeneXus.Programs
 			return new SdtXMLKeyInfo(context);
 		}
 
-		// An enveloped RSA-SHA1 signature of the document, appended inside the first element named tag.
+		// An enveloped RSA-SHA1 signature of the document, appended inside the first element whose local name is tag (in any namespace).
 		public string signxml1( string xml, string tag, object cert, bool option )
 		{
 			gxTpr_Errmsg = "";
@@ -37,7 +37,7 @@ namespace GeneXus.Programs
 				XmlDocument doc = new XmlDocument();
 				doc.PreserveWhitespace = true;
 				doc.LoadXml(xml);
-				XmlElement element = (XmlElement)doc.GetElementsByTagName(tag)[0];
+				XmlElement element = (XmlElement)doc.GetElementsByTagName(tag, "*")[0];
 				if ( element == null )
 					throw new XmlException("No element " + tag + " in the XML");
 				SignedXml signed = new SignedXml(doc);
