@@ -71,7 +71,7 @@ namespace GeneXus.Programs
 			n53TOTValRetPerc = false;
 			A164TOTRetencPercepsId = (short)(obj75.gxTpr_Totretencpercepsid);
 			Z164TOTRetencPercepsId = (short)(obj75.gxTpr_Totretencpercepsid_Z);
-			Z52TOTCodRet = (short)(obj75.gxTpr_Totcodret_Z);
+			Z52TOTCodRet = (string)(obj75.gxTpr_Totcodret_Z);
 			Z53TOTValRetPerc = (decimal)(obj75.gxTpr_Totvalretperc_Z);
 			n52TOTCodRet = (bool)(Convert.ToBoolean(obj75.gxTpr_Totcodret_N));
 			n53TOTValRetPerc = (bool)(Convert.ToBoolean(obj75.gxTpr_Totvalretperc_N));
@@ -157,8 +157,8 @@ namespace GeneXus.Programs
 			n78DETMontoItem = false;
 			A56DETNroLinDet = (short)(obj76.gxTpr_Detnrolindet);
 			Z56DETNroLinDet = (short)(obj76.gxTpr_Detnrolindet_Z);
-			Z59DETIndFact = (bool)(obj76.gxTpr_Detindfact_Z);
-			Z60DETIndAgenteResp = (bool)(obj76.gxTpr_Detindagenteresp_Z);
+			Z59DETIndFact = (short)(obj76.gxTpr_Detindfact_Z);
+			Z60DETIndAgenteResp = (string)(obj76.gxTpr_Detindagenteresp_Z);
 			Z61DETNomItem = (string)(obj76.gxTpr_Detnomitem_Z);
 			Z62DETDscItem = (string)(obj76.gxTpr_Detdscitem_Z);
 			Z63DETCantidad = (decimal)(obj76.gxTpr_Detcantidad_Z);
@@ -249,7 +249,7 @@ namespace GeneXus.Programs
 			n69DETDescVal = false;
 			A166DETDescId = (short)(obj78.gxTpr_Detdescid);
 			Z166DETDescId = (short)(obj78.gxTpr_Detdescid_Z);
-			Z68DETDescTipo = (string)(obj78.gxTpr_Detdesctipo_Z);
+			Z68DETDescTipo = (short)(obj78.gxTpr_Detdesctipo_Z);
 			Z69DETDescVal = (decimal)(obj78.gxTpr_Detdescval_Z);
 			n68DETDescTipo = (bool)(Convert.ToBoolean(obj78.gxTpr_Detdesctipo_N));
 			n69DETDescVal = (bool)(Convert.ToBoolean(obj78.gxTpr_Detdescval_N));
@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 			n73DETRecargoVal = false;
 			A167DetRecargoId = (short)(obj79.gxTpr_Detrecargoid);
 			Z167DetRecargoId = (short)(obj79.gxTpr_Detrecargoid_Z);
-			Z72DETRecargoTipo = (string)(obj79.gxTpr_Detrecargotipo_Z);
+			Z72DETRecargoTipo = (short)(obj79.gxTpr_Detrecargotipo_Z);
 			Z73DETRecargoVal = (decimal)(obj79.gxTpr_Detrecargoval_Z);
 			n72DETRecargoTipo = (bool)(Convert.ToBoolean(obj79.gxTpr_Detrecargotipo_N));
 			n73DETRecargoVal = (bool)(Convert.ToBoolean(obj79.gxTpr_Detrecargoval_N));
@@ -336,7 +336,7 @@ namespace GeneXus.Programs
 			n77DETValRetPerc = false;
 			A168DetRetPercId = (short)(obj80.gxTpr_Detretpercid);
 			Z168DetRetPercId = (short)(obj80.gxTpr_Detretpercid_Z);
-			Z74DETCodRet = (short)(obj80.gxTpr_Detcodret_Z);
+			Z74DETCodRet = (string)(obj80.gxTpr_Detcodret_Z);
 			Z75DETTasa = (decimal)(obj80.gxTpr_Dettasa_Z);
 			Z76DETMntSujetoaRet = (decimal)(obj80.gxTpr_Detmntsujetoaret_Z);
 			Z526DETInfoAdicionalRet = (string)(obj80.gxTpr_Detinfoadicionalret_Z);
@@ -384,7 +384,7 @@ namespace GeneXus.Programs
 			A79SUBNroSTI = (short)(obj81.gxTpr_Subnrosti);
 			Z79SUBNroSTI = (short)(obj81.gxTpr_Subnrosti_Z);
 			Z80SUBGlosaSTI = (string)(obj81.gxTpr_Subglosasti_Z);
-			Z81SUBOrdenSTI = (string)(obj81.gxTpr_Subordensti_Z);
+			Z81SUBOrdenSTI = (short)(obj81.gxTpr_Subordensti_Z);
 			Z82SUBValSubtotSTI = (decimal)(obj81.gxTpr_Subvalsubtotsti_Z);
 			n80SUBGlosaSTI = (bool)(Convert.ToBoolean(obj81.gxTpr_Subglosasti_N));
 			n81SUBOrdenSTI = (bool)(Convert.ToBoolean(obj81.gxTpr_Subordensti_N));
@@ -441,12 +441,12 @@ namespace GeneXus.Programs
 			n89DRGIndFactDR = false;
 			A83DRGNroLinDR = (short)(obj82.gxTpr_Drgnrolindr);
 			Z83DRGNroLinDR = (short)(obj82.gxTpr_Drgnrolindr_Z);
-			Z84DRGTpoMovDR = (bool)(obj82.gxTpr_Drgtpomovdr_Z);
-			Z85DRGTpoDR = (string)(obj82.gxTpr_Drgtpodr_Z);
-			Z86DRGCodDR = (string)(obj82.gxTpr_Drgcoddr_Z);
+			Z84DRGTpoMovDR = (string)(obj82.gxTpr_Drgtpomovdr_Z);
+			Z85DRGTpoDR = (short)(obj82.gxTpr_Drgtpodr_Z);
+			Z86DRGCodDR = (short)(obj82.gxTpr_Drgcoddr_Z);
 			Z87DRGGlosaDR = (string)(obj82.gxTpr_Drgglosadr_Z);
 			Z88DRGValorDR = (decimal)(obj82.gxTpr_Drgvalordr_Z);
-			Z89DRGIndFactDR = (bool)(obj82.gxTpr_Drgindfactdr_Z);
+			Z89DRGIndFactDR = (short)(obj82.gxTpr_Drgindfactdr_Z);
 			n84DRGTpoMovDR = (bool)(Convert.ToBoolean(obj82.gxTpr_Drgtpomovdr_N));
 			n85DRGTpoDR = (bool)(Convert.ToBoolean(obj82.gxTpr_Drgtpodr_N));
 			n86DRGCodDR = (bool)(Convert.ToBoolean(obj82.gxTpr_Drgcoddr_N));
@@ -497,7 +497,7 @@ namespace GeneXus.Programs
 			Z90MPNroLinMP = (short)(obj83.gxTpr_Mpnrolinmp_Z);
 			Z91MPCodMP = (short)(obj83.gxTpr_Mpcodmp_Z);
 			Z92MPGlosaMP = (string)(obj83.gxTpr_Mpglosamp_Z);
-			Z93MPOrdenMP = (string)(obj83.gxTpr_Mpordenmp_Z);
+			Z93MPOrdenMP = (short)(obj83.gxTpr_Mpordenmp_Z);
 			Z94MPValorPago = (decimal)(obj83.gxTpr_Mpvalorpago_Z);
 			n91MPCodMP = (bool)(Convert.ToBoolean(obj83.gxTpr_Mpcodmp_N));
 			n92MPGlosaMP = (bool)(Convert.ToBoolean(obj83.gxTpr_Mpglosamp_N));
