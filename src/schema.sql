@@ -290,11 +290,253 @@ CREATE TABLE IF NOT EXISTS FEFactura (
     FEFacturaSincronizada        INTEGER NULL,       -- smallint(1)
     SobreId                      INTEGER NULL,       -- long
     SobreEEId                    INTEGER NULL,       -- long
+    FECorreoReceptorPDF          TEXT    NULL,       -- varchar
+    FECorreoReceptorPDFEnviado   INTEGER NULL,       -- bit
+    FECorreoReceptorMailMensajeID INTEGER NULL,       -- long
+    FEFacturaSincornizadaInstalaci INTEGER NULL,       -- smallint
+    FEFinInterfase               TEXT    NULL,       -- varchar
+    FEIDUnico                    TEXT    NULL,       -- varchar
+    FERespuestaConfirmada        INTEGER NULL,       -- bit
+    FECompSolucionado            INTEGER NULL,       -- bit
+    FEIDDocOriginalTipoCFE       INTEGER NULL,       -- smallint
+    FEIDDocOriginalSerie         TEXT    NULL,       -- varchar
+    FEIDDocOriginalNro           INTEGER NULL,       -- smallint
+    FECARUCEmisor                INTEGER NULL,       -- long
+    FECATipoDocMdte              INTEGER NULL,       -- smallint
+    FECAPais                     TEXT    NULL,       -- varchar
+    FECADocMdte                  TEXT    NULL,       -- varchar
+    FECANombreMdte               TEXT    NULL,       -- varchar
+    FECAEncriptada               INTEGER NULL,       -- smallint
+    FECertificadoThumbPrint      TEXT    NULL,       -- varchar
+    FEFacturaEnUso               INTEGER NULL,       -- bit
+    FEFacturaEstacionTrabajo     TEXT    NULL,       -- varchar
+    FEFacturaUsuarioGenera       TEXT    NULL,       -- varchar
+    FEPDFType                    TEXT    NULL,       -- varchar
+    FEPDFName                    TEXT    NULL,       -- varchar
+    FEIDDocNroInterno            TEXT    NULL,       -- varchar
+    FEIDDocFchValor              TEXT    NULL,       -- date
+    FEIDDocTipoTraslado          INTEGER NULL,       -- smallint
+    FEIDDOCIndPropiedadType      INTEGER NULL,       -- smallint
+    FEIDDOCTipoDocProp           INTEGER NULL,       -- smallint
+    FEIDDOCCodPaisProp           TEXT    NULL,       -- varchar
+    FEIDDOCDocProp               TEXT    NULL,       -- varchar
+    FEIDDOCDocPropExt            TEXT    NULL,       -- varchar
+    FEIDDOCRznSocType            TEXT    NULL,       -- varchar
+    FEIDDocPeriodoDesde          TEXT    NULL,       -- date
+    FEIDDocPeriodoHasta          TEXT    NULL,       -- date
+    FEIDDocMntBruto              INTEGER NULL,       -- smallint
+    FEIDDocFmaPago               INTEGER NULL,       -- smallint
+    FEIDDocFchVenc               TEXT    NULL,       -- date
+    FEIDDocClauVenta             TEXT    NULL,       -- varchar
+    FEIDDocModVenta              INTEGER NULL,       -- smallint
+    FEIDDocViaTransp             INTEGER NULL,       -- smallint
+    FEIDDocInfoAdicionalDoc      TEXT    NULL,       -- varchar
+    FEIDDOCIndIVAalDiaType       INTEGER NULL,       -- smallint
+    FEIDDOCSecProf               INTEGER NULL,       -- smallint
+    FEIDDOCIndCobPropia          INTEGER NULL,       -- smallint
+    FEEMIRUCEmisor               INTEGER NULL,       -- long
+    FEEMIRznSoc                  TEXT    NULL,       -- varchar
+    FEEMINomComercial            TEXT    NULL,       -- varchar
+    FEEMIGiroEmis                TEXT    NULL,       -- varchar
+    FEEMICorreoEmisor            TEXT    NULL,       -- varchar
+    FEEMIEmiSucursal             TEXT    NULL,       -- varchar
+    FEEMIDomFiscal               TEXT    NULL,       -- varchar
+    FEEMICiudad                  TEXT    NULL,       -- varchar
+    FEEMIDepartamento            TEXT    NULL,       -- varchar
+    FEEMIInfoAdicionalEmisor     TEXT    NULL,       -- varchar
+    FERECTipoDocRecep            INTEGER NULL,       -- smallint
+    FERECCodPaisRecep            TEXT    NULL,       -- varchar
+    FERECDocRecep                TEXT    NULL,       -- varchar
+    FERECRznSocRecep             TEXT    NULL,       -- varchar
+    FERECDirRecep                TEXT    NULL,       -- varchar
+    FERECCiudadRecep             TEXT    NULL,       -- varchar
+    FERECDeptoRecep              TEXT    NULL,       -- varchar
+    FERECPaisRecep               TEXT    NULL,       -- varchar
+    FERECCP                      INTEGER NULL,       -- int
+    FERECInfoAdicional           TEXT    NULL,       -- varchar
+    FERECLugarDestEnt            TEXT    NULL,       -- varchar
+    FERECCompraId                TEXT    NULL,       -- varchar
+    FETOTIVATasaMin              NUMERIC NULL,       -- decimal
+    FETOTIVATasaBasica           NUMERIC NULL,       -- decimal
+    FETOTCantLinDet              INTEGER NULL,       -- smallint
+    FETOTMontoNF                 NUMERIC NULL,       -- decimal
+    FETOTMntPagar                NUMERIC NULL,       -- decimal
+    FECabTmstFirma               TEXT    NULL,       -- datetime
+    FECAEFA                      TEXT    NULL,       -- date
+    FECAEEspecial                INTEGER NULL,       -- smallint
+    FECAECausalCAEEsp            INTEGER NULL,       -- smallint
+    FECFRucEmisor                INTEGER NULL,       -- long
+    FECFTipoDocMdte              INTEGER NULL,       -- smallint
+    FECFPais                     TEXT    NULL,       -- varchar
+    FECFDocMdte                  TEXT    NULL,       -- varchar
+    FECFNombreMdte               TEXT    NULL,       -- varchar
+    FEXMLFirmadoSinSobre         TEXT    NULL,       -- long varchar
+    FEXMLFirmadoSinSobreAdenda   TEXT    NULL,       -- long varchar
+    FEAdenda                     TEXT    NULL,       -- varchar
+    FEPDF                        BLOB    NULL,       -- blob
     PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId)
 );
 CREATE INDEX IF NOT EXISTS IFEFactura_FechaResumen ON FEFactura (EmpresaId, FECabFechaResumen);
 CREATE INDEX IF NOT EXISTS IFEFactura_Doc          ON FEFactura (EmpresaId, FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro);
 CREATE INDEX IF NOT EXISTS IFEFactura_Estado       ON FEFactura (EmpresaId, FECabEstadoFactura);
+
+------------------------------------------------------------------------------------------------
+-- The 13 levels of the FacturaElectronica transaction (facturaelectronica_bc), and the envelopes
+-- its header refers to (only the keys the BC checks).
+------------------------------------------------------------------------------------------------
+CREATE TABLE IF NOT EXISTS FEEmiTelefonos (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    FEEMITelefono                TEXT    NOT NULL,    -- varchar
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FEEMITelefono)
+);
+CREATE TABLE IF NOT EXISTS FETOTRetencPerceps (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    TOTRetencPercepsId           INTEGER NOT NULL,    -- smallint
+    TOTCodRet                    TEXT    NULL,        -- varchar
+    TOTValRetPerc                NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, TOTRetencPercepsId)
+);
+CREATE TABLE IF NOT EXISTS FEDetalle (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    DETNroLinDet                 INTEGER NOT NULL,    -- smallint
+    DETIndFact                   INTEGER NULL,        -- smallint
+    DETIndAgenteResp             TEXT    NULL,        -- varchar
+    DETNomItem                   TEXT    NULL,        -- varchar
+    DETDscItem                   TEXT    NULL,        -- varchar
+    DETCantidad                  NUMERIC NULL,        -- decimal
+    DETUniMed                    TEXT    NULL,        -- varchar
+    DETPrecioUnitario            NUMERIC NULL,        -- decimal
+    DETDescuentoPct              NUMERIC NULL,        -- decimal
+    DETDescuentoMonto            NUMERIC NULL,        -- decimal
+    DETRecargoPct                NUMERIC NULL,        -- decimal
+    DETRecargoMnt                NUMERIC NULL,        -- decimal
+    DETMontoItem                 NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet)
+);
+CREATE TABLE IF NOT EXISTS FEDetalleDETCodItems (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    DETNroLinDet                 INTEGER NOT NULL,    -- smallint
+    DETCodItemId                 INTEGER NOT NULL,    -- smallint
+    DETTpoCod                    TEXT    NULL,        -- varchar
+    DETCod                       TEXT    NULL,        -- varchar
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETCodItemId)
+);
+CREATE TABLE IF NOT EXISTS FEDetalleDetSubDescuentos (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    DETNroLinDet                 INTEGER NOT NULL,    -- smallint
+    DETDescId                    INTEGER NOT NULL,    -- smallint
+    DETDescTipo                  INTEGER NULL,        -- smallint
+    DETDescVal                   NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETDescId)
+);
+CREATE TABLE IF NOT EXISTS FEDetalleDETSubRecargos (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    DETNroLinDet                 INTEGER NOT NULL,    -- smallint
+    DetRecargoId                 INTEGER NOT NULL,    -- smallint
+    DETRecargoTipo               INTEGER NULL,        -- smallint
+    DETRecargoVal                NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRecargoId)
+);
+CREATE TABLE IF NOT EXISTS FEDetalleDETRetencPerceps (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    DETNroLinDet                 INTEGER NOT NULL,    -- smallint
+    DetRetPercId                 INTEGER NOT NULL,    -- smallint
+    DETCodRet                    TEXT    NULL,        -- varchar
+    DETTasa                      NUMERIC NULL,        -- decimal
+    DETMntSujetoaRet             NUMERIC NULL,        -- decimal
+    DETInfoAdicionalRet          TEXT    NULL,        -- varchar
+    DETValRetPerc                NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRetPercId)
+);
+CREATE TABLE IF NOT EXISTS FESubTotalInfo (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    SUBNroSTI                    INTEGER NOT NULL,    -- smallint
+    SUBGlosaSTI                  TEXT    NULL,        -- varchar
+    SUBOrdenSTI                  INTEGER NULL,        -- smallint
+    SUBValSubtotSTI              NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, SUBNroSTI)
+);
+CREATE TABLE IF NOT EXISTS FEDscRcgGlobal (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    DRGNroLinDR                  INTEGER NOT NULL,    -- smallint
+    DRGTpoMovDR                  TEXT    NULL,        -- varchar
+    DRGTpoDR                     INTEGER NULL,        -- smallint
+    DRGCodDR                     INTEGER NULL,        -- smallint
+    DRGGlosaDR                   TEXT    NULL,        -- varchar
+    DRGValorDR                   NUMERIC NULL,        -- decimal
+    DRGIndFactDR                 INTEGER NULL,        -- smallint
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DRGNroLinDR)
+);
+CREATE TABLE IF NOT EXISTS FEMediosPago (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    MPNroLinMP                   INTEGER NOT NULL,    -- smallint
+    MPCodMP                      INTEGER NULL,        -- smallint
+    MPGlosaMP                    TEXT    NULL,        -- varchar
+    MPOrdenMP                    INTEGER NULL,        -- smallint
+    MPValorPago                  NUMERIC NULL,        -- decimal
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, MPNroLinMP)
+);
+CREATE TABLE IF NOT EXISTS FEReferencia (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    REFNroLinRef                 INTEGER NOT NULL,    -- smallint
+    REFIndGlobal                 INTEGER NULL,        -- smallint
+    REFTpoDocRef                 INTEGER NULL,        -- smallint
+    REFSerie                     TEXT    NULL,        -- varchar
+    REFNroCFERef                 INTEGER NULL,        -- int
+    REFRazonRef                  TEXT    NULL,        -- varchar
+    REFFechaCFEref               TEXT    NULL,        -- date
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, REFNroLinRef)
+);
+CREATE TABLE IF NOT EXISTS FacturaElectronicaMotivoDeRech (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    FERechazoMotivo              TEXT    NOT NULL,    -- varchar
+    FERechazoGlosa               TEXT    NULL,        -- varchar
+    FERechazoDescripcion         TEXT    NULL,        -- varchar
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoMotivo)
+);
+CREATE TABLE IF NOT EXISTS FacturaElectronicaMotivoDeRecE (
+    EmpresaId                    INTEGER NOT NULL,    -- long
+    FEFechaAlta                  TEXT    NOT NULL,    -- date
+    FECabId                      INTEGER NOT NULL,    -- long
+    FERechazoEEMotivo            TEXT    NOT NULL,    -- varchar
+    FERechazoEEGlosa             TEXT    NULL,        -- varchar
+    FERechazoEEDescripcion       TEXT    NULL,        -- varchar
+    PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoEEMotivo)
+);
+CREATE TABLE IF NOT EXISTS Sobre (
+    EmpresaId                    INTEGER NOT NULL,    -- decimal(18,0)
+    SobreId                      INTEGER NOT NULL,    -- long
+    PRIMARY KEY (EmpresaId, SobreId)
+);
+CREATE TABLE IF NOT EXISTS SobreEE (
+    EmpresaId                    INTEGER NOT NULL,    -- decimal(18,0)
+    SobreEEId                    INTEGER NOT NULL,    -- long
+    PRIMARY KEY (EmpresaId, SobreEEId)
+);
 
 ------------------------------------------------------------------------------------------------
 -- NOT created (referenced only by prcmodificarestadocfe__default, whose Oracle/PostgreSQL-style
