@@ -16,7 +16,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="FEEMITelefono")]
 		public string gxTpr_Feemitelefono { get { return gxTv_SdtFacturaElectronica_EmiTelefonos_Feemitelefono; } set { gxTv_SdtFacturaElectronica_EmiTelefonos_Feemitelefono = value; gxTv_SdtFacturaElectronica_EmiTelefonos_Modified = 1; SetDirty("FEEMITelefono"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_EmiTelefonos_Modified; } set { gxTv_SdtFacturaElectronica_EmiTelefonos_Modified = value; } }
 		public string gxTpr_Feemitelefono_Z { get; set; } = "";
 
@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="TOTValRetPerc")]
 		public decimal gxTpr_Totvalretperc { get { return gxTv_SdtFacturaElectronica_TOTRetencPerceps_Totvalretperc; } set { gxTv_SdtFacturaElectronica_TOTRetencPerceps_Totvalretperc = value; gxTv_SdtFacturaElectronica_TOTRetencPerceps_Modified = 1; SetDirty("TOTValRetPerc"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_TOTRetencPerceps_Modified; } set { gxTv_SdtFacturaElectronica_TOTRetencPerceps_Modified = value; } }
 		public short gxTpr_Totretencpercepsid_Z { get; set; }
 		public string gxTpr_Totcodret_Z { get; set; } = "";
@@ -118,7 +118,7 @@ namespace GeneXus.Programs
 		[XmlArrayItem(ElementName="FacturaElectronica.Detalle.DETRetencPerceps", Type=typeof(SdtFacturaElectronica_Detalle_DETRetencPerceps))]
 		public GxSimpleCollection gxTpr_Detretencperceps { get { return gxTv_SdtFacturaElectronica_Detalle_Detretencperceps; } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_Detalle_Modified; } set { gxTv_SdtFacturaElectronica_Detalle_Modified = value; } }
 		public short gxTpr_Detnrolindet_Z { get; set; }
 		public short gxTpr_Detindfact_Z { get; set; }
@@ -183,7 +183,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="DETCod")]
 		public string gxTpr_Detcod { get { return gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcod; } set { gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcod = value; gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Modified = 1; SetDirty("DETCod"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Modified; } set { gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Modified = value; } }
 		public short gxTpr_Detcoditemid_Z { get; set; }
 		public string gxTpr_Dettpocod_Z { get; set; } = "";
@@ -214,7 +214,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="DETDescVal")]
 		public decimal gxTpr_Detdescval { get { return gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Detdescval; } set { gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Detdescval = value; gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Modified = 1; SetDirty("DETDescVal"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Modified; } set { gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Modified = value; } }
 		public short gxTpr_Detdescid_Z { get; set; }
 		public short gxTpr_Detdesctipo_Z { get; set; }
@@ -245,7 +245,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="DETRecargoVal")]
 		public decimal gxTpr_Detrecargoval { get { return gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoval; } set { gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoval = value; gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Modified = 1; SetDirty("DETRecargoVal"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Modified; } set { gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Modified = value; } }
 		public short gxTpr_Detrecargoid_Z { get; set; }
 		public short gxTpr_Detrecargotipo_Z { get; set; }
@@ -285,7 +285,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="DETValRetPerc")]
 		public decimal gxTpr_Detvalretperc { get { return gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Detvalretperc; } set { gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Detvalretperc = value; gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Modified = 1; SetDirty("DETValRetPerc"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Modified; } set { gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Modified = value; } }
 		public short gxTpr_Detretpercid_Z { get; set; }
 		public string gxTpr_Detcodret_Z { get; set; } = "";
@@ -328,7 +328,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="SUBValSubtotSTI")]
 		public decimal gxTpr_Subvalsubtotsti { get { return gxTv_SdtFacturaElectronica_SubTotalInfo_Subvalsubtotsti; } set { gxTv_SdtFacturaElectronica_SubTotalInfo_Subvalsubtotsti = value; gxTv_SdtFacturaElectronica_SubTotalInfo_Modified = 1; SetDirty("SUBValSubtotSTI"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_SubTotalInfo_Modified; } set { gxTv_SdtFacturaElectronica_SubTotalInfo_Modified = value; } }
 		public short gxTpr_Subnrosti_Z { get; set; }
 		public string gxTpr_Subglosasti_Z { get; set; } = "";
@@ -374,7 +374,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="DRGIndFactDR")]
 		public short gxTpr_Drgindfactdr { get { return gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgindfactdr; } set { gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgindfactdr = value; gxTv_SdtFacturaElectronica_DscRcgGlobal_Modified = 1; SetDirty("DRGIndFactDR"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_DscRcgGlobal_Modified; } set { gxTv_SdtFacturaElectronica_DscRcgGlobal_Modified = value; } }
 		public short gxTpr_Drgnrolindr_Z { get; set; }
 		public string gxTpr_Drgtpomovdr_Z { get; set; } = "";
@@ -423,7 +423,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="MPValorPago")]
 		public decimal gxTpr_Mpvalorpago { get { return gxTv_SdtFacturaElectronica_MediosPago_Mpvalorpago; } set { gxTv_SdtFacturaElectronica_MediosPago_Mpvalorpago = value; gxTv_SdtFacturaElectronica_MediosPago_Modified = 1; SetDirty("MPValorPago"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_MediosPago_Modified; } set { gxTv_SdtFacturaElectronica_MediosPago_Modified = value; } }
 		public short gxTpr_Mpnrolinmp_Z { get; set; }
 		public short gxTpr_Mpcodmp_Z { get; set; }
@@ -472,7 +472,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="REFFechaCFEref")]
 		public DateTime gxTpr_Reffechacferef { get { return gxTv_SdtFacturaElectronica_Referencia_Reffechacferef; } set { gxTv_SdtFacturaElectronica_Referencia_Reffechacferef = value; gxTv_SdtFacturaElectronica_Referencia_Modified = 1; SetDirty("REFFechaCFEref"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_Referencia_Modified; } set { gxTv_SdtFacturaElectronica_Referencia_Modified = value; } }
 		public short gxTpr_Refnrolinref_Z { get; set; }
 		public short gxTpr_Refindglobal_Z { get; set; }
@@ -515,7 +515,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="FERechazoDescripcion")]
 		public string gxTpr_Ferechazodescripcion { get { return gxTv_SdtFacturaElectronica_MotivoDeRechazo_Ferechazodescripcion; } set { gxTv_SdtFacturaElectronica_MotivoDeRechazo_Ferechazodescripcion = value; gxTv_SdtFacturaElectronica_MotivoDeRechazo_Modified = 1; SetDirty("FERechazoDescripcion"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_MotivoDeRechazo_Modified; } set { gxTv_SdtFacturaElectronica_MotivoDeRechazo_Modified = value; } }
 		public string gxTpr_Ferechazomotivo_Z { get; set; } = "";
 		public string gxTpr_Ferechazoglosa_Z { get; set; } = "";
@@ -546,7 +546,7 @@ namespace GeneXus.Programs
 		[XmlElement(ElementName="FERechazoEEDescripcion")]
 		public string gxTpr_Ferechazoeedescripcion { get { return gxTv_SdtFacturaElectronica_MotivoDeRechazoEE_Ferechazoeedescripcion; } set { gxTv_SdtFacturaElectronica_MotivoDeRechazoEE_Ferechazoeedescripcion = value; gxTv_SdtFacturaElectronica_MotivoDeRechazoEE_Modified = 1; SetDirty("FERechazoEEDescripcion"); } }
 
-		public string gxTpr_Mode { get; set; } = "";
+		public string gxTpr_Mode { get; set; } = "INS";
 		public short gxTpr_Modified { get { return gxTv_SdtFacturaElectronica_MotivoDeRechazoEE_Modified; } set { gxTv_SdtFacturaElectronica_MotivoDeRechazoEE_Modified = value; } }
 		public string gxTpr_Ferechazoeemotivo_Z { get; set; } = "";
 		public string gxTpr_Ferechazoeeglosa_Z { get; set; } = "";

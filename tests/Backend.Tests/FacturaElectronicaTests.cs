@@ -16,7 +16,7 @@ namespace Backend.Tests
 			Exec("INSERT INTO Empresa (EmpresaId) VALUES (1)");
 		}
 
-		// An invoice of company 1 with a phone, two Detalle rows (the first with a code and a discount), a payment and a reference.
+		// An invoice of company 1 with a phone, two Detalle rows (each with a code, the first with a discount), a payment and a reference.
 		SdtFacturaElectronica NewInvoice( long cabId )
 		{
 			SdtFacturaElectronica fe = new SdtFacturaElectronica(context);
@@ -39,13 +39,13 @@ namespace Backend.Tests
 				det.gxTpr_Detcantidad = i;
 				det.gxTpr_Detmontoitem = 50m * i;
 				fe.gxTpr_Detalle.Add(det, 0);
+				SdtFacturaElectronica_Detalle_DETCodItems cod = new SdtFacturaElectronica_Detalle_DETCodItems(context);
+				cod.gxTpr_Detcoditemid = 1;
+				cod.gxTpr_Dettpocod = "INT" + i;
+				cod.gxTpr_Detcod = "X-" + i;
+				det.gxTpr_Detcoditems.Add(cod, 0);
 			}
 			SdtFacturaElectronica_Detalle first = (SdtFacturaElectronica_Detalle)fe.gxTpr_Detalle.Item(1);
-			SdtFacturaElectronica_Detalle_DETCodItems cod = new SdtFacturaElectronica_Detalle_DETCodItems(context);
-			cod.gxTpr_Detcoditemid = 1;
-			cod.gxTpr_Dettpocod = "INT1";
-			cod.gxTpr_Detcod = "X-1";
-			first.gxTpr_Detcoditems.Add(cod, 0);
 			SdtFacturaElectronica_Detalle_DETSubDescuentos dsc = new SdtFacturaElectronica_Detalle_DETSubDescuentos(context);
 			dsc.gxTpr_Detdescid = 1;
 			dsc.gxTpr_Detdesctipo = 2;
@@ -119,7 +119,7 @@ namespace Backend.Tests
 			SdtFacturaElectronica_Detalle first = (SdtFacturaElectronica_Detalle)back.gxTpr_Detalle.Item(1);
 			Assert.Equal("INT1", ((SdtFacturaElectronica_Detalle_DETCodItems)first.gxTpr_Detcoditems.Item(1)).gxTpr_Dettpocod);
 			Assert.Equal(5m, ((SdtFacturaElectronica_Detalle_DETSubDescuentos)first.gxTpr_Detsubdescuentos.Item(1)).gxTpr_Detdescval);
-			Assert.Empty(second.gxTpr_Detcoditems);
+			Assert.Equal("X-2", ((SdtFacturaElectronica_Detalle_DETCodItems)second.gxTpr_Detcoditems.Item(1)).gxTpr_Detcod);
 			Assert.Equal("Efectivo", ((SdtFacturaElectronica_MediosPago)back.gxTpr_Mediospago.Item(1)).gxTpr_Mpglosamp);
 			Assert.Equal(7, ((SdtFacturaElectronica_Referencia)back.gxTpr_Referencia.Item(1)).gxTpr_Refnrocferef);
 		}
@@ -137,7 +137,7 @@ namespace Backend.Tests
 			Assert.Equal("AE", Scalar("SELECT FECabEstadoFactura FROM FEFactura WHERE FECabId = 1"));
 			Assert.Equal("Otro", Scalar("SELECT DETNomItem FROM FEDetalle WHERE FECabId = 1 AND DETNroLinDet = 2"));
 			Assert.Equal("Item 1", Scalar("SELECT DETNomItem FROM FEDetalle WHERE FECabId = 1 AND DETNroLinDet = 1"));
-			Assert.Equal(1L, Scalar("SELECT count(*) FROM FEDetalleDETCodItems"));
+			Assert.Equal(2L, Scalar("SELECT count(*) FROM FEDetalleDETCodItems"));
 		}
 
 		[Fact]
