@@ -100,6 +100,7 @@ namespace GeneXus.Utils
 			this.context = context;
 		}
 
+		[XmlIgnore]
 		public IGxContext context { get; set; }
 
 		public void SetDirty( string member )
