@@ -5,7 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace Backend.Tests
 {
-	// A self-signed certificate with its private key, made by openssl and added to the machine store (My) by Mono's certmgr; removed on Dispose.
+	// A self-signed certificate with its private key, made by openssl and added to the machine store (My) by Mono's certmgr; removed on Dispose (certmgr -del wants its own hash, not the thumbprint).
 	public sealed class TestCertificate : IDisposable
 	{
 		public readonly string Thumbprint;
@@ -40,7 +40,10 @@ namespace Backend.Tests
 
 		public void Dispose( )
 		{
-			Run("certmgr", "-del -c -m My " + Thumbprint, Path.GetTempPath());
+			X509Store store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
+			store.Open(OpenFlags.ReadWrite);
+			store.RemoveRange(store.Certificates.Find(X509FindType.FindByThumbprint, Thumbprint, false));
+			store.Close();
 		}
 	}
 }
