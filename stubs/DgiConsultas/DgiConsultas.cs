@@ -39,6 +39,7 @@ namespace DgiConsultas
 		{
 			ServiceHost host = new ServiceHost(new Service(dataFile), new Uri(address));
 			host.AddServiceEndpoint(typeof(ISdtWS_eFactura_Consultas), new BasicHttpBinding(), "");
+			// No help page: under Mono its listener leaves an open TransactionScope on the thread that opens the host.
 			host.Description.Behaviors.Find<ServiceDebugBehavior>().HttpHelpPageEnabled = false;
 			host.Open();
 			return host;
