@@ -1,8 +1,4 @@
 using System;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.ServiceModel;
 using GeneXus.Application;
 using GeneXus.Programs;
 using Xunit;
@@ -24,28 +20,17 @@ namespace Backend.Tests
 		}
 
 		readonly Certificates certificates;
-		readonly string dataFile = System.IO.Path.GetTempFileName();
+		readonly TestDgi dgi = new TestDgi();
 
 		public DgiConsultasTests( Certificates certificates )
 		{
 			this.certificates = certificates;
-			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-			free.Start();
-			Environment.SetEnvironmentVariable("GX_WS_EFACTURA_CONSULTAS_ADDRESS", "http://localhost:" + ((IPEndPoint)free.LocalEndpoint).Port + "/ws_efactura_consultas");
-			free.Stop();
-			Environment.SetEnvironmentVariable("GX_WS_EFACTURA_CONSULTAS_BINDING", "BasicHttpBinding");
-			File.WriteAllText(dataFile, "<DgiConsultas xmlns='http://dgi.gub.uy'>" +
-				"<ACKConsultaEnviosSobre><IdEmisor>7</IdEmisor><IdReceptor>5007</IdReceptor><Estado>AS</Estado></ACKConsultaEnviosSobre>" +
-				"<ACKConsultaEstadoCFE><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>1</Nro><EstadoCFE>AE</EstadoCFE><IdEmisor>7</IdEmisor><IdReceptor>5007</IdReceptor></ACKConsultaEstadoCFE>" +
-				"<ACKConsultaEstadoCFE><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>2</Nro><EstadoCFE>BE</EstadoCFE><IdEmisor>7</IdEmisor><IdReceptor>5007</IdReceptor></ACKConsultaEstadoCFE></DgiConsultas>");
 			Exec("INSERT INTO CertificadosElectronicos VALUES (1, '" + certificates.Empresa.Thumbprint + "', 'CN=Empresa', '2020-01-01', '2099-12-31', 1, 1)");
 		}
 
 		public override void Dispose( )
 		{
-			Environment.SetEnvironmentVariable("GX_WS_EFACTURA_CONSULTAS_ADDRESS", null);
-			Environment.SetEnvironmentVariable("GX_WS_EFACTURA_CONSULTAS_BINDING", null);
-			File.Delete(dataFile);
+			dgi.Dispose();
 			base.Dispose();
 		}
 
@@ -66,17 +51,17 @@ namespace Backend.Tests
 		public void StateOfACfeAndAnEnvelopeFromDgiRecordsUnknownServiceLeavesNothing( )
 		{
 			DgiCertificate("2099-12-31");
-			using ( ServiceHost dgi = DgiConsultas.Service.Start(dataFile, Environment.GetEnvironmentVariable("GX_WS_EFACTURA_CONSULTAS_ADDRESS")) )
-			{
-				string estado = Call("COMPROBANTESESTADO", "<CFEId xmlns='http://dgi.gub.uy'><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>2</Nro></CFEId>", out string message, out bool error);
-				Assert.Contains("<EstadoCFE>BE</EstadoCFE>", estado);
-				Assert.StartsWith("<ACKConsultaEstadoCFE xmlns=\"http://dgi.gub.uy\">", estado);
-				Assert.Equal("", message);
-				Assert.False(error);
-				Assert.Contains("<IdReceptor>5007</IdReceptor><Estado>AS</Estado>", Call("SOBRESENVIADOS", "<ConsultaEnviosSobre><IdEmisor>7</IdEmisor></ConsultaEnviosSobre>", out message, out error));
-				Assert.Equal("", Call("NOSUCHSERVICE", "<CFEId/>", out message, out error));
-				Assert.False(error);
-			}
+			dgi.Start("<ACKConsultaEnviosSobre><IdEmisor>7</IdEmisor><IdReceptor>5007</IdReceptor><Estado>AS</Estado></ACKConsultaEnviosSobre>" +
+				"<ACKConsultaEstadoCFE><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>1</Nro><EstadoCFE>AE</EstadoCFE><IdEmisor>7</IdEmisor><IdReceptor>5007</IdReceptor></ACKConsultaEstadoCFE>" +
+				"<ACKConsultaEstadoCFE><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>2</Nro><EstadoCFE>BE</EstadoCFE><IdEmisor>7</IdEmisor><IdReceptor>5007</IdReceptor></ACKConsultaEstadoCFE>");
+			string estado = Call("COMPROBANTESESTADO", "<CFEId xmlns='http://dgi.gub.uy'><TipoCFE>101</TipoCFE><Serie>A</Serie><Nro>2</Nro></CFEId>", out string message, out bool error);
+			Assert.Contains("<EstadoCFE>BE</EstadoCFE>", estado);
+			Assert.StartsWith("<ACKConsultaEstadoCFE xmlns=\"http://dgi.gub.uy\">", estado);
+			Assert.Equal("", message);
+			Assert.False(error);
+			Assert.Contains("<IdReceptor>5007</IdReceptor><Estado>AS</Estado>", Call("SOBRESENVIADOS", "<ConsultaEnviosSobre><IdEmisor>7</IdEmisor></ConsultaEnviosSobre>", out message, out error));
+			Assert.Equal("", Call("NOSUCHSERVICE", "<CFEId/>", out message, out error));
+			Assert.False(error);
 		}
 
 		[Fact]
