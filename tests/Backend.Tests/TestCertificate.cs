@@ -16,13 +16,30 @@ namespace Backend.Tests
 			string dir = Path.Combine(Path.GetTempPath(), "backend-cert-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
 			string pfx = Path.Combine(dir, "cert.pfx");
-			Run("openssl", "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days " + days + " -subj \"/CN=" + commonName + "\"", dir);
-			Run("openssl", "pkcs12 -export -legacy -out cert.pfx -inkey key.pem -in cert.pem -passout pass:test", dir);
-			Run("certmgr", "-add -c -m -p test My cert.pfx", dir);
-			X509Certificate2 cert = new X509Certificate2(pfx, "test");
+			X509Certificate2 cert;
+			do
+			{
+				Run("openssl", "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days " + days + " -subj \"/CN=" + commonName + "\"", dir);
+				Run("openssl", "pkcs12 -export -legacy -out cert.pfx -inkey key.pem -in cert.pem -passout pass:test", dir);
+				Run("certmgr", "-add -c -m -p test My cert.pfx", dir);
+				cert = new X509Certificate2(pfx, "test");
+			} while ( !StoredWithKey(cert.Thumbprint) );
 			Thumbprint = cert.Thumbprint;
 			Subject = commonName;
 			Directory.Delete(dir, true);
+		}
+
+		// certmgr drops the private key of some keys (one with a leading zero byte in a private number): such a copy is removed and another key made.
+		static bool StoredWithKey( string thumbprint )
+		{
+			X509Store store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
+			store.Open(OpenFlags.ReadWrite);
+			X509Certificate2Collection found = store.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
+			bool withKey = found.Count > 0 && found[0].HasPrivateKey;
+			if ( !withKey )
+				store.RemoveRange(found);
+			store.Close();
+			return withKey;
 		}
 
 		static void Run( string program, string arguments, string dir )
