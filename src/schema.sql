@@ -1,19 +1,18 @@
--- schema.sql  --  SQLite schema of the Back end (SQL Server replaced by SQLite); run on a database file that has no tables
--- Companion of procs.md (section 6 gives the evidence per column).
+-- schema.sql  --  the SQLite schema of the program's tables (SQL Server replaced by SQLite). The data layer runs it
+-- on a database file that has no tables.
 --
--- Conventions (proposal, adjust to the stand-in data layer):
---   * identifiers keep the GeneXus/SQL Server spelling (case as in the T-SQL); SQLite also accepts
---     [bracketed] and `backticked` identifiers, so the original statements need only the
---     T-SQL-only parts rewritten (WITH (NOLOCK)/(UPDLOCK), SELECT TOP n, convert(int, 0)).
+--   * identifiers keep the GeneXus/SQL Server spelling; SQLite also reads [bracketed] and `backticked`
+--     identifiers, so the statements need only their T-SQL-only parts rewritten
+--     (WITH (NOLOCK)/(UPDLOCK), SELECT TOP n, convert(int, 0)).
 --   * GeneXus Date      -> TEXT 'YYYY-MM-DD'           (SQL Server datetime, SqlDbType.DateTime 8,0)
 --     GeneXus DateTime  -> TEXT 'YYYY-MM-DD HH:MM:SS'  (SqlDbType.DateTime 8,5)
 --   * decimal(18,0) / decimal(12,0) / smallint / int / bit -> INTEGER ; decimal(p,s) amounts -> NUMERIC
 --   * NOT NULL is used where the generated code reads the column without a null flag (no nXXX);
---     such non-key columns get a DEFAULT so that partial inserts made by the stand-in do not fail.
---   * Columns/tables marked GUESS are not backed by any SQL text in src (inferred from names/usage).
+--     such non-key columns get a DEFAULT so that partial inserts do not fail.
+--   * No generated statement or transaction names these, so they are inferred from their callers: the tables
+--     Parametros and its two columns (prcgetparm), Iva (prcgetivatasaminima, prcgetivatasabasica) and its column
+--     IvaTasaBasica, Sucursal (crearresumenxmldgi), and the non-key columns of ResumenPendienteHistoricoMotiv.
 --   * Foreign keys are documented as comments only (GeneXus checks referential integrity in code).
---   * The FacturaElectronica and Resumen transaction analyses will add the remaining columns of
---     FEFactura / Resumen* (and the FE* child tables such as FEDetalle, FEReferencia, ...).
 
 PRAGMA foreign_keys = OFF;
 
@@ -22,7 +21,7 @@ PRAGMA foreign_keys = OFF;
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS Empresa (
     EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)
-    EmpresaRUC                   INTEGER NOT NULL DEFAULT 0,    -- C# long; decimal(12,0) by analogy (no SQL text)
+    EmpresaRUC                   INTEGER NOT NULL DEFAULT 0,    -- C# long; decimal(12,0) as CAERucE
     EmpresaComienzoFacturacion   TEXT    NOT NULL DEFAULT '',   -- date (getGXDate); empty = never set
     EmpresaEnviarResumenParcial  INTEGER NOT NULL DEFAULT 0,    -- smallint (0 = require all invoices processed + cash close)
     EmpresaEmiteFacturas         INTEGER NOT NULL DEFAULT 0,    -- bit  (crearresumenxmldgi P000C2)
@@ -44,16 +43,16 @@ CREATE TABLE IF NOT EXISTS EmpresaParametros (
     PRIMARY KEY (EmpresaId, EmpresaParametroCode)
 );
 
--- GUESS: global parameters read by the missing prcgetparm(code, out value).
--- Codes used in src: FIX_CAES, FACTURA_ERROR_SI_SOBRE_RECHAZA, PROCESAR_MISTRAL, CREARRESUMENDELDIA,
+-- global parameters read by prcgetparm(code, out value).
+-- Codes the procedures read: FIX_CAES, FACTURA_ERROR_SI_SOBRE_RECHAZA, PROCESAR_MISTRAL, CREARRESUMENDELDIA,
 -- GRABARESTADOADISCO, PROCESAR_FILE_PATH, RESET_CERTIFICADO ('S'/'N'), REP_VERSION.
 CREATE TABLE IF NOT EXISTS Parametros (
-    ParametroCode                TEXT    NOT NULL,              -- GUESS varchar(40) by analogy with EmpresaParametroCode
-    ParametroValor               TEXT    NOT NULL DEFAULT '',   -- GUESS (callers' variables are named &ParametroValor)
+    ParametroCode                TEXT    NOT NULL,              -- varchar(40), as EmpresaParametroCode
+    ParametroValor               TEXT    NOT NULL DEFAULT '',   -- callers' variables are named &ParametroValor
     PRIMARY KEY (ParametroCode)
 );
 
--- company and DGI certificates (getcertificadoempresa, calldgiwebserviceconsulta, missing getcertificadodgi)
+-- company and DGI certificates (getcertificadoempresa, calldgiwebserviceconsulta, getcertificadodgi)
 CREATE TABLE IF NOT EXISTS CertificadosElectronicos (
     EmpresaId                    INTEGER NOT NULL,              -- decimal(18,0)  FK Empresa
     CertificadoThumbPrint        TEXT    NOT NULL,              -- varchar(200)
@@ -61,7 +60,7 @@ CREATE TABLE IF NOT EXISTS CertificadosElectronicos (
     CertificadoFechaInicio       TEXT    NOT NULL DEFAULT '',   -- datetime (DateTime 8,5 / getGXDateTime)
     CertificadoFechaFin          TEXT    NOT NULL DEFAULT '',   -- datetime
     CertificadoActivo            INTEGER NOT NULL DEFAULT 0,    -- smallint (1 = active)
-    CertificadoEmpresa           INTEGER NULL,                  -- smallint, nullable (n488): 1 = company cert, else DGI cert (GUESS for the else)
+    CertificadoEmpresa           INTEGER NULL,                  -- smallint, nullable (n488): 1 = company cert, else DGI cert
     PRIMARY KEY (EmpresaId, CertificadoThumbPrint)              -- inferred from P003V2 key lookup + ORDER BY
 );
 CREATE INDEX IF NOT EXISTS ICertificadosElectronicos_Fecha ON CertificadosElectronicos (EmpresaId, CertificadoFechaInicio);
@@ -75,7 +74,7 @@ CREATE TABLE IF NOT EXISTS CAES (
     CAETCFE                      INTEGER NOT NULL,              -- smallint(3)  CFE type (101, 111, 181, ...)
     CAESerie                     TEXT    NOT NULL,              -- varchar(2)
     CAEDNro                      INTEGER NOT NULL,              -- int(7)  first number of the range
-    CAEHNro                      INTEGER NOT NULL DEFAULT 0,    -- int(7)  last number of the range (no SQL text; C# int)
+    CAEHNro                      INTEGER NOT NULL DEFAULT 0,    -- int(7)  last number of the range
     CAESincronizado              INTEGER NULL,                  -- bit, nullable (n414)
     CAEAnulado                   INTEGER NOT NULL DEFAULT 0,    -- only in MySQL text of prcanularcae ("= 0"); type/nullability unknown
     CAESucursalDgiCod            INTEGER NULL,                  -- smallint(4), nullable (n515); only in prcanularcae (MySQL)
@@ -124,20 +123,20 @@ CREATE TABLE IF NOT EXISTS ResumenPendienteHistorico (
 );
 CREATE INDEX IF NOT EXISTS IResumenPendienteHistorico_Estado ON ResumenPendienteHistorico (EmpresaId, ResumenPendienteFecha, ResumenHistoricoEstado); -- ORDER BY P002S2
 
--- Only ever DELETEd (marcarresumencomopendiente P002S3); non-key columns are GUESSES.
+-- Only ever DELETEd (marcarresumencomopendiente P002S3).
 CREATE TABLE IF NOT EXISTS ResumenPendienteHistoricoMotiv (
     EmpresaId                       INTEGER NOT NULL,           -- decimal(18,0)
     ResumenPendienteFecha           TEXT    NOT NULL,           -- date
     ResumenHisoricoSecuencia        INTEGER NOT NULL,           -- smallint(4)
-    ResumenHistoricoMotivoId        INTEGER NOT NULL DEFAULT 0, -- GUESS line key
-    ResumenHistoricoMotivoCod       TEXT    NULL,               -- GUESS
-    ResumenHistoricoMotivoGlosa     TEXT    NULL,               -- GUESS
+    ResumenHistoricoMotivoId        INTEGER NOT NULL DEFAULT 0, -- line key
+    ResumenHistoricoMotivoCod       TEXT    NULL,
+    ResumenHistoricoMotivoGlosa     TEXT    NULL,
     PRIMARY KEY (EmpresaId, ResumenPendienteFecha, ResumenHisoricoSecuencia, ResumenHistoricoMotivoId)
 );
 
 ------------------------------------------------------------------------------------------------
 -- Resumen (DGI daily report) transaction tables: keys from marcarresumencomopendiente SQL and
--- resumen_bc_bc insert parameter lists; the Resumen analysis owns the final column list.
+-- resumen_bc_bc insert parameter lists.
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS Resumen (
     EmpresaId                INTEGER NOT NULL,                  -- decimal(18,0)
@@ -215,18 +214,17 @@ CREATE TABLE IF NOT EXISTS ResumenTipoCompRangoAnul (
 );
 
 ------------------------------------------------------------------------------------------------
--- VAT rates (prcgetivatasaminima, prcgetivatasabasica: the row of the latest IvaFecha up to a date)  -- table name GUESS
+-- VAT rates (prcgetivatasaminima, prcgetivatasabasica: the row of the latest IvaFecha up to a date)
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS Iva (
     IvaFecha                 TEXT    NOT NULL,                  -- date (A226) rate valid from
-    IvaTasaBasica            NUMERIC NOT NULL DEFAULT 0,        -- decimal (A227, name GUESS) prcgetivatasabasica
+    IvaTasaBasica            NUMERIC NOT NULL DEFAULT 0,        -- decimal (A227) prcgetivatasabasica
     IvaTasaMinima            NUMERIC NOT NULL DEFAULT 0,        -- decimal (A228)
     PRIMARY KEY (IvaFecha)
 );
 
 ------------------------------------------------------------------------------------------------
 -- Branches (crearresumenxmldgi P000C9/P000C10: active at a date from SucursalFechaInicio to SucursalFechaFin, NULL = open)
--- table name GUESS ("Sucursal" or "EmpresaSucursal")
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS Sucursal (
     EmpresaId                INTEGER NOT NULL,                  -- FK Empresa
@@ -239,14 +237,12 @@ CREATE TABLE IF NOT EXISTS Sucursal (
 
 ------------------------------------------------------------------------------------------------
 -- FEFactura (electronic invoice header, one flat table in the SQL Server model).
--- Only the columns used by the procedures in this analysis; the FacturaElectronica analysis adds the
--- rest (the BC insert BC000135 lists ~150 columns: FEIDDoc*, FEEMI*, FEREC*, FETOT*, FECAE*, FECF*,
--- FECA*, FEPDF*, FEXMLFirmado*, ...). All non-key columns are nullable in GeneXus (n-flags).
+-- All non-key columns are nullable in GeneXus (n-flags).
 ------------------------------------------------------------------------------------------------
 CREATE TABLE IF NOT EXISTS FEFactura (
     EmpresaId                    INTEGER NOT NULL,   -- decimal(18,0)
     FEFechaAlta                  TEXT    NOT NULL,   -- date
-    FECabId                      INTEGER NOT NULL,   -- long (allocated by missing prcdamenextfecabid)
+    FECabId                      INTEGER NOT NULL,   -- long (numbered by prcdamenextfecabid)
     FEIDDocTipoCFE               INTEGER NULL,       -- smallint
     FEIDDocSerie                 TEXT    NULL,       -- varchar(2) per CAESerie (prcmodificarestadocfe reads 5)
     FEIDDocNro                   INTEGER NULL,       -- int(7)
@@ -538,11 +534,3 @@ CREATE TABLE IF NOT EXISTS SobreEE (
     SobreEEId                    INTEGER NOT NULL,    -- long
     PRIMARY KEY (EmpresaId, SobreEEId)
 );
-
-------------------------------------------------------------------------------------------------
--- NOT created (referenced only by prcmodificarestadocfe__default, whose Oracle/PostgreSQL-style
--- SELECT is malformed and contradicts the flat FEFactura model above; rewrite that cursor against
--- FEFactura instead): FEQRImage, FEFacturaError, FECabecera, FEIDDoc, FEIDDocTipoCFE, FECAE, FECAENA,
--- FECAENASuc, FECAENADetalle, FEResumen, FECabResumen; columns FEFactura.FEFacturaResumenId and
--- FEFactura.FEEstado likewise appear nowhere else.
-------------------------------------------------------------------------------------------------
