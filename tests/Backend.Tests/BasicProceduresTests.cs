@@ -96,6 +96,9 @@ namespace Backend.Tests
 			new prcgrabararchivo().execute(file, "<a>ñ</a>", out string message, out bool error);
 			Assert.Equal("<a>ñ</a>", File.ReadAllText(file));
 			Assert.False(error);
+			new prcgrabararchivo().execute(file + "/missing/estado.out", "<a/>", out message, out error);
+			Assert.True(error);
+			Assert.NotEqual("", message);
 			File.Delete(file);
 		}
 

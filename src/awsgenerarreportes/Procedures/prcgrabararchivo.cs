@@ -108,9 +108,17 @@ namespace GeneXus.Programs
 		{
 			System.Text.Encoding encoding = new System.Text.UTF8Encoding( false);
 			bool append = false ;
-			System.IO.StreamWriter sw = new System.IO.StreamWriter(AV10filename, append, encoding ) ;
-			sw.Write( AV11xml);
-			sw.Close();
+			try
+			{
+				System.IO.StreamWriter sw = new System.IO.StreamWriter(AV10filename, append, encoding ) ;
+				sw.Write( AV11xml);
+				sw.Close();
+			}
+			catch ( Exception e )
+			{
+				AV8Error = true ;
+				AV9ErrorDescripcion = e.Message ;
+			}
 			cleanup();
 		}
 
