@@ -117,7 +117,10 @@ namespace GeneXus.Programs
 					AV13store.Close() ;
 				}
 			}
-			AV11Cert.Reset();
+			if ( AV11Cert != null )
+			{
+				AV11Cert.Reset();
+			}
 			AV8anyobject = AV11Cert;
 			cleanup();
 		}
