@@ -397,6 +397,7 @@ namespace GeneXus.Programs
 		public long gxTpr_Idemisor
 		{
 			get { return gxTv_SdtSDT_Rpt_ReporteDefType_Caratula_Idemisor; }
+			set { gxTv_SdtSDT_Rpt_ReporteDefType_Caratula_Idemisor = value; SetDirty("IDEmisor"); }
 		}
 
 		[XmlElement(ElementName="SecEnvio")]
