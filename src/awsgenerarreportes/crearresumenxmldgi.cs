@@ -1824,6 +1824,16 @@ namespace GeneXus.Programs {
 						GXt_decimal3 = 0;
 						new prcconvertirtotal(context ).execute(  A433FETOTMntTotCredFisc,  A34FETOTTpoMoneda,  A35FETOTTpoCambio, out  GXt_decimal3) ;
 						AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc = (decimal)(AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc+GXt_decimal3);
+						A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0] ;
+						n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0] ;
+						if ( AV8CAETCFE == 282 )
+						{
+							if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
+							{
+								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1);
+								AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = (long)(AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes+1);
+							}
+						}
 						BRK0C11 = true;
 						pr_default.readNext(6);
 					}
@@ -1834,15 +1844,6 @@ namespace GeneXus.Programs {
 					}
 					else if ( AV8CAETCFE == 282 )
 					{
-						if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
-						{
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = (long)(AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi+1);
-							AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes = (long)(AV37SDT_Rpt_ReporteDefType.gxTpr_Caratula.gxTpr_Cantcomprobantes+1);
-						}
-						else
-						{
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi;
-						}
 						AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Tipocomp = AV8CAETCFE;
 						AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
 					}
@@ -1882,7 +1883,10 @@ namespace GeneXus.Programs {
 						}
 						else if ( AV8CAETCFE == 282 )
 						{
-							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
+							if ( ! ( AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi > 0 ) )
+							{
+								AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Cantcfcemi = 0;
+							}
 							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Tipocomp = AV8CAETCFE;
 							AV74SDT_Rep_Rsmn_DataResgCont.gxTpr_Rsmndata.gxTpr_Montos.gxTpr_Montos.Add(AV36SDT_Rpt_MontosRes, 0);
 						}

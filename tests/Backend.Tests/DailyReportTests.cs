@@ -57,6 +57,22 @@ namespace Backend.Tests
 		}
 
 		[Fact]
+		public void ContingencyWithholdingsCountEachIssuedReceiptWhateverTheLaterBranches( )
+		{
+			Exec("UPDATE Empresa SET EmpresaEmiteTickets = 0, EmpresaEmiteFacturas = 0, EmpresaEmiteResguardo = 1;" +
+				"INSERT INTO Sucursal VALUES (1, 1, 1, '2020-01-01', NULL), (1, 2, 2, '2020-01-01', NULL);" +
+				"INSERT INTO FEFactura (EmpresaId, FEFechaAlta, FECabId, FEIDDocTipoCFE, FEIDDocFchEmis, FEEMICdgDGISucur, FETOTTpoMoneda, FETOTTpoCambio, FETOTMntTotRetenido," +
+				" FETOTMntTotCredFisc, FECabEstadoFactura, FECabAptaResumen, FECabFechaResumen) VALUES" +
+				" (1, '2026-12-01', 1, 282, '2026-12-01', 1, 'UYU', 1, 10, 0, 'AE', 1, '2026-12-01')," +
+				" (1, '2026-12-01', 2, 282, '2026-12-01', 1, 'UYU', 1, 20, 0, 'AE', 1, '2026-12-01')");
+			using ( TestCertificate cert = Certificate() )
+			{
+				XmlDocument doc = Report(out XmlNamespaceManager ns);
+				Assert.Equal("2 2", Text(doc, ns, "//ns1:Rsmn_Resg_Cont/ns1:RsmnData/ns1:CantCFCEmi") + " " + Text(doc, ns, "//ns1:Caratula/ns1:CantComprobantes"));
+			}
+		}
+
+		[Fact]
 		public void EmptyDayGivesAReportOfTheActiveBranchesOnceACertificateSignsIt( )
 		{
 			Exec("INSERT INTO Sucursal VALUES (1, 1, 1, '2020-01-01', NULL), (1, 3, 3, '2020-01-01', '2026-06-30')");
