@@ -10,15 +10,6 @@ using System.ServiceModel;
 using GeneXus.WebServices;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using System.Xml.Serialization;
-using GeneXus.Procedure;
-using GeneXus.Utils;
-using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GeneXus.Data;
-using GeneXus.Data.NTier;
-using GeneXus.WebServices;
 namespace GeneXus.Programs
 {
 	public partial class facturaelectronica_bc : GeneXus.Http.GXHttpHandler, IGxSilentTrn
