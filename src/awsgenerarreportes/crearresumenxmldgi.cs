@@ -1816,6 +1816,8 @@ namespace GeneXus.Programs {
 						n49FETOTMntTotRetenido = P000C8_n49FETOTMntTotRetenido[0] ;
 						A433FETOTMntTotCredFisc = P000C8_A433FETOTMntTotCredFisc[0] ;
 						n433FETOTMntTotCredFisc = P000C8_n433FETOTMntTotCredFisc[0] ;
+						A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0] ;
+						n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0] ;
 						A2FEFechaAlta = P000C8_A2FEFechaAlta[0] ;
 						A3FECabId = P000C8_A3FECabId[0] ;
 						GXt_decimal3 = 0;
@@ -1824,8 +1826,6 @@ namespace GeneXus.Programs {
 						GXt_decimal3 = 0;
 						new prcconvertirtotal(context ).execute(  A433FETOTMntTotCredFisc,  A34FETOTTpoMoneda,  A35FETOTTpoCambio, out  GXt_decimal3) ;
 						AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc = (decimal)(AV36SDT_Rpt_MontosRes.gxTpr_Totmntcredfisc+GXt_decimal3);
-						A103FECabEstadoFactura = P000C8_A103FECabEstadoFactura[0] ;
-						n103FECabEstadoFactura = P000C8_n103FECabEstadoFactura[0] ;
 						if ( AV8CAETCFE == 282 )
 						{
 							if ( StringUtil.StrCmp(A103FECabEstadoFactura, "CE") != 0 )
